@@ -1,0 +1,39 @@
+using System.Runtime.InteropServices;
+
+namespace com.minonex.dim.cominterop
+{
+	[ClassInterface(ClassInterfaceType.None)]
+	[com.ms.vjsharp.cor.JavaInterfaces("1;com/minonex/dim/cominterop/IEnvironmentVariableTypeFactory;")]
+	public class EnvironmentVariableTypeFactory : IEnvironmentVariableTypeFactory
+	{
+		[com.ms.vjsharp.cor.JavaFlags(17)]
+		public EnvironmentVariableType getUserType()
+		{
+			return EnvironmentVariableType.USER;
+		}
+
+		[com.ms.vjsharp.cor.JavaFlags(17)]
+		public EnvironmentVariableType getSystemType()
+		{
+			return EnvironmentVariableType.SYSTEM;
+		}
+
+		public EnvironmentVariableTypeFactory()
+		{
+		}
+
+		[com.ms.vjsharp.cor.JavaFlags(4227077)]
+		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		public virtual object MemberwiseClone()
+		{
+			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			return base.MemberwiseClone();
+		}
+
+		[com.ms.vjsharp.cor.JavaFlags(4227073)]
+		public override string ToString()
+		{
+			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+		}
+	}
+}

@@ -1,0 +1,45 @@
+using System.Runtime.InteropServices;
+
+namespace com.minonex.dim.cominterop
+{
+	[ClassInterface(ClassInterfaceType.None)]
+	[com.ms.vjsharp.cor.JavaInterfaces("1;com/minonex/dim/cominterop/ISQLScriptErrorHandlingTypeFactory;")]
+	public class SQLScriptErrorHandlingTypeFactory : ISQLScriptErrorHandlingTypeFactory
+	{
+		[com.ms.vjsharp.cor.JavaFlags(17)]
+		public SQLScriptErrorHandlingType getNextScriptType()
+		{
+			return SQLScriptErrorHandlingType.NEXT_SCRIPT;
+		}
+
+		[com.ms.vjsharp.cor.JavaFlags(17)]
+		public SQLScriptErrorHandlingType getNextLineType()
+		{
+			return SQLScriptErrorHandlingType.NEXT_LINE;
+		}
+
+		[com.ms.vjsharp.cor.JavaFlags(17)]
+		public SQLScriptErrorHandlingType getAbortType()
+		{
+			return SQLScriptErrorHandlingType.ABORT;
+		}
+
+		public SQLScriptErrorHandlingTypeFactory()
+		{
+		}
+
+		[com.ms.vjsharp.cor.JavaFlags(4227077)]
+		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		public virtual object MemberwiseClone()
+		{
+			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			return base.MemberwiseClone();
+		}
+
+		[com.ms.vjsharp.cor.JavaFlags(4227073)]
+		public override string ToString()
+		{
+			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+		}
+	}
+}

@@ -1,0 +1,13 @@
+using com.minonex.dim.constants;
+
+
+namespace com.minonex.dim.cominterop
+{
+[com.ms.vjsharp.cor.JavaInterface]
+[System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+public interface IDependencyRelationshipTypeFactory
+{
+
+    DependencyRelationshipType getRequiresType();
+}
+}  //namespace com.minonex.dim.cominterop
