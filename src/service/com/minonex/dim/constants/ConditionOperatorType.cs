@@ -1,0 +1,8 @@
+namespace com.minonex.dim.constants
+{
+public enum ConditionOperatorType
+{
+    OR,
+    AND
+}
+}  //namespace com.minonex.dim.constants
