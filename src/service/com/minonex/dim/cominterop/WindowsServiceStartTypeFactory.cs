@@ -34,6 +34,6 @@ public class WindowsServiceStartTypeFactory : com.minonex.dim.cominterop.IWindow
     }
 
     [JavaFlags(0x408001)]
-    public override String ToString() { return com.ms.vjsharp.lang.ObjectImpl.jloToString ((Object)this); }
+    public override String ToString() { return com.ms.vjsharp.lang.ObjectImpl.jloToString (this); }
 } // end of class com.minonex.dim.cominterop.WindowsServiceStartTypeFactory
 }  //namespace com.minonex.dim.cominterop

@@ -28,6 +28,6 @@ public class WindowsServiceTypeFactory : com.minonex.dim.cominterop.IWindowsServ
     }
 
     [JavaFlags(0x408001)]
-    public override String ToString() { return com.ms.vjsharp.lang.ObjectImpl.jloToString ((Object)this); }
+    public override String ToString() { return com.ms.vjsharp.lang.ObjectImpl.jloToString (this); }
 } // end of class com.minonex.dim.cominterop.WindowsServiceTypeFactory
 }  //namespace com.minonex.dim.cominterop

@@ -30,7 +30,7 @@ public class XmlAttributeUpdateOperationTypeFactory : com.minonex.dim.cominterop
     }
 
     [JavaFlags(0x408001)]
-    public override String ToString() { return com.ms.vjsharp.lang.ObjectImpl.jloToString ((Object)this); }
+    public override String ToString() { return com.ms.vjsharp.lang.ObjectImpl.jloToString (this); }
 
 } // end of class com.minonex.dim.cominterop.XmlAttributeUpdateOperationTypeFactory
 }  //namespace com.minonex.dim.cominterop
